@@ -1,5 +1,6 @@
 namespace Entry_Behavior.Views
 {
+    using Entry_Behavior.Behaviors;
     using Xamarin.Forms;
 
     public partial class MainView : ContentPage
@@ -7,6 +8,11 @@ namespace Entry_Behavior.Views
         public MainView()
         {
             this.InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.Content = new Entry { Behaviors = { new NumericEntryBehavior() } };
         }
     }
 }

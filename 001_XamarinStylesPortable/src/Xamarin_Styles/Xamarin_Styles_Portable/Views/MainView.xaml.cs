@@ -9,5 +9,12 @@ namespace Xamarin_Styles.Views
         {
             InitializeComponent();
         }
+
+        private void InitializeComponent()
+        {
+            var style = new Style(typeof(Label));
+            style.Setters.Add(new Setter { Property = Label.FontSizeProperty, Value = 24.0 });
+            Content = new Label { Text = "Styled", Style = style };
+        }
     }
 }

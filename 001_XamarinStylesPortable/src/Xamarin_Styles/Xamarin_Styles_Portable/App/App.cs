@@ -6,8 +6,8 @@ namespace Xamarin_Styles
     {
         public static Page GetMainPage()
         {
-            var pg = new Views.MainView();
-            return new NavigationPage(pg);
+            var mainView = new Views.MainView();
+            return new NavigationPage(mainView);
         }
     }
 }

@@ -24,9 +24,9 @@ namespace Entry_Behavior.Behaviors
 
             if (entry != null)
             {
-                double isAValidNumber;
+                double number;
 
-                if (!string.IsNullOrEmpty(entry.Text) && !double.TryParse(entry.Text, out isAValidNumber))
+                if (!string.IsNullOrEmpty(entry.Text) && !double.TryParse(entry.Text, out number))
                 {
                     entry.Text = this._lastValidText;
                 }
